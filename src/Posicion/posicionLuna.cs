@@ -1,0 +1,49 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class posicionLuna : MonoBehaviour {
+	public posicionLuna() {
+		movementSpeed = 10F;
+		coordinateLatitude = 47.15f;
+		coordinateLongitude = -110.43f;
+		limitLatitude = 90;
+		limitLongitude = 180;
+	}
+    
+	public virtual void Start() {
+	}
+    
+	public virtual void Update() {
+		Vector3 coordinates = readPositions();
+		transform.position = coordinates;
+	}
+    
+	public virtual Vector3 readPositions() {
+		StartCoroutine(wait());
+		Vector3 rawCoordinates = readGeographicalCoordinates();
+		Renderer renderer = plane.GetComponent<Renderer>();
+		Vector3 size = renderer.bounds.size;
+		float num = size.x / 2 / limitLongitude;
+		float num2 = size.z / 2 / limitLatitude;
+		float num3 = num * rawCoordinates.x;
+		float num4 = num2 * rawCoordinates.z;
+		float y = rawCoordinates.y;
+		Debug.Log("Objecto" + size.ToString());
+		return new Vector3(num3, y, num4);
+	}
+    
+	public virtual Vector3 readGeographicalCoordinates() {
+		int altitude = 100;
+		return new Vector3(coordinateLongitude, altitude, coordinateLatitude);
+	}
+    
+	public virtual System.Collections.IEnumerator wait() {
+		while (true) {
+			yield return new WaitForSeconds(3F);
+		}
+	}
+    
+	public virtual void Main() {
+	}
+}
