@@ -3,6 +3,10 @@ using UnityEngine;
 
 [Serializable]
 public partial class posicionLuna : MonoBehaviour {
+	public float movementSpeed, coordinateLatitude, coordinateLongitude;
+	public int limitLatitude, limitLongitude;
+	public GameObject plane;
+
 	public posicionLuna() {
 		movementSpeed = 10F;
 		coordinateLatitude = 47.15f;
