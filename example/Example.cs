@@ -1,4 +1,3 @@
-// The start: what Unity would do, a 10 x 10 plane and one frame.
 using UnityEngine;
 
 public static class Example {

@@ -6,6 +6,7 @@ public partial class posicionLuna : MonoBehaviour {
 	public float movementSpeed, coordinateLatitude, coordinateLongitude;
 	public int limitLatitude, limitLongitude;
 	public GameObject plane;
+	bool waiting;
 
 	public posicionLuna() {
 		movementSpeed = 10F;
@@ -24,7 +25,7 @@ public partial class posicionLuna : MonoBehaviour {
 	}
     
 	public virtual Vector3 readPositions() {
-		StartCoroutine(wait());
+		if (!waiting) StartCoroutine(wait());
 		Vector3 rawCoordinates = readGeographicalCoordinates();
 		Renderer renderer = plane.GetComponent<Renderer>();
 		Vector3 size = renderer.bounds.size;
@@ -43,6 +44,7 @@ public partial class posicionLuna : MonoBehaviour {
 	}
     
 	public virtual System.Collections.IEnumerator wait() {
+		waiting = true;
 		while (true) {
 			yield return new WaitForSeconds(3F);
 		}
