@@ -20,8 +20,7 @@ public partial class posicionLuna : MonoBehaviour {
 	}
     
 	public virtual void Update() {
-		Vector3 coordinates = readPositions();
-		transform.position = coordinates;
+		transform.position = readPositions();
 	}
     
 	public virtual Vector3 readPositions() {
