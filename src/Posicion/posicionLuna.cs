@@ -28,13 +28,13 @@ public partial class posicionLuna : MonoBehaviour {
 		Vector3 rawCoordinates = readGeographicalCoordinates();
 		Renderer renderer = plane.GetComponent<Renderer>();
 		Vector3 size = renderer.bounds.size;
-		float num = size.x / 2 / limitLongitude;
-		float num2 = size.z / 2 / limitLatitude;
-		float num3 = num * rawCoordinates.x;
-		float num4 = num2 * rawCoordinates.z;
+		float longitudeScale = size.x / 2 / limitLongitude;
+		float latitudeScale = size.z / 2 / limitLatitude;
+		float x = longitudeScale * rawCoordinates.x;
+		float z = latitudeScale * rawCoordinates.z;
 		float y = rawCoordinates.y;
 		Debug.Log("Objecto" + size.ToString());
-		return new Vector3(num3, y, num4);
+		return new Vector3(x, y, z);
 	}
     
 	public virtual Vector3 readGeographicalCoordinates() {
